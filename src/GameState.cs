@@ -1,0 +1,4 @@
+public class GameState
+{
+	public static int chosenWorld, chosenLevel;
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class LevelController
+{
+	public static int GetUnlockLevel(int world)
+	{
+		return PlayerPrefs.GetInt("unlock_level_" + world, 1);
+	}
+}
