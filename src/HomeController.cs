@@ -8,9 +8,8 @@ public class HomeController : BaseController
 
 	public void OnClick(int index)
 	{
-		int idx = (int)index;
 		// Indices other than FACEBOOK only play the click sound.
-		switch (idx)
+		switch (index)
 		{
 			case FACEBOOK:
 				CUtils.LikeFacebookPage("YOUR_FACEBOOK_PAGE_ID"); 
