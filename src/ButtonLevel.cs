@@ -20,11 +20,11 @@ public class ButtonLevel : MonoBehaviour
 		level = parentIndex * 20 + childIndex + 1;
 		levelText.text = level.ToString();
 
-		int priceId = LevelController.GetUnlockLevel(GameState.chosenWorld); 
+		int unlockLevel = LevelController.GetUnlockLevel(GameState.chosenWorld); 
 
-		GetComponent<Image>().sprite = level < priceId ? pass : level == priceId ? current : locked; 
+		GetComponent<Image>().sprite = level < unlockLevel ? pass : level == unlockLevel ? current : locked; 
 		// Levels past the unlock level hide their number and cannot be clicked.
-		if (level > priceId)
+		if (level > unlockLevel)
 		{
 			levelText.gameObject.SetActive(false);	
 			GetComponent<Button>().interactable = false;
